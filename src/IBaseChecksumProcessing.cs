@@ -1,0 +1,4 @@
+public interface IBaseChecksumProcessing
+{
+	string processData(string dataBeProcessed);
+}

@@ -1,0 +1,4 @@
+public interface IBaseCryptoProcessing
+{
+	byte[] processData(byte[] dataBeProcessed);
+}

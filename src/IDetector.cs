@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public interface IDetector
+{
+	bool IsFound();
+	string GetDescription();
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface IEventObserverMethod
+{
+	void Execute(object o);
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface IGetCollectDataRule
+{
+	bool IsSuitableConditions(ICollectData collectData);
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public interface IGetHeroRule
+{
+	bool IsSuitableConditions(HeroAdvanceStats heroAdvanceStats);
+}

@@ -1,0 +1,4 @@
+public interface INormalSkillBase
+{
+	AttackEffectData effectData { get; set; }
+}

@@ -1,0 +1,10 @@
+public enum LabelType
+{
+	NONE,
+	FIRT_LETTER_TO_UPPER,
+	ALL_UPPER,
+	ADDITIONAL,
+	BOLD,
+	ITALIC,
+	THREE_DOT
+}

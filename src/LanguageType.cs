@@ -1,0 +1,9 @@
+public enum LanguageType
+{
+	Vietnam,
+	English,
+	SimplifiedChinese,
+	TraditionalChinese,
+	Thailand,
+	Indonesia
+}

@@ -1,0 +1,5 @@
+public enum LeaderBoardType
+{
+	ARENA_FRIEND,
+	ARENA_ALL
+}

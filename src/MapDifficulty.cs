@@ -1,0 +1,6 @@
+public enum MapDifficulty
+{
+	NORMAL = 1,
+	HARD,
+	HELL
+}

@@ -1,0 +1,9 @@
+public enum MapType
+{
+	DUNGEON,
+	TOWER,
+	DAILY,
+	DEFENSE,
+	GUILD,
+	GOLD
+}

@@ -1,0 +1,6 @@
+public enum MethodClickAndroidBack
+{
+	None,
+	Back,
+	Close
+}

@@ -1,0 +1,6 @@
+public enum ModelCameraType
+{
+	MainScene,
+	BotCamera,
+	TopCamera
+}

@@ -1,0 +1,5 @@
+public enum ModifyTeamObjectSelectType
+{
+	SLOT,
+	INVENTORY
+}

@@ -1,0 +1,7 @@
+public enum NormalAttackComboType
+{
+	NONE,
+	FIRST,
+	SECOND,
+	THIRD
+}

@@ -1,0 +1,5 @@
+public enum NormalAttackExtension
+{
+	None,
+	FollowJoint
+}

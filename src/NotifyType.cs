@@ -1,0 +1,7 @@
+public enum NotifyType
+{
+	CHAT,
+	TOOLTIP,
+	EVENT,
+	ITEM
+}

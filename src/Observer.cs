@@ -1,0 +1,4 @@
+public interface Observer<T>
+{
+	void UpdateObserver(T subcriber, int type);
+}

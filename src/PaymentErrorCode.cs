@@ -1,0 +1,10 @@
+	public enum PaymentErrorCode
+	{
+		OK,
+		PurchaseNetworkError,
+		PurchaseDuplicateTransactionId,
+		PurchaseFailedEvent,
+		PurchaseCancelledEvent,
+		PurchaseErrorPayload,
+		PurchasePending,
+	}

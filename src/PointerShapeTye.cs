@@ -1,0 +1,8 @@
+public enum PointerShapeTye
+{
+	CIRCLE,
+	SQUARE,
+	HAND,
+	HAND_REVERSE,
+	CIRCLE_PARTICLE
+}

@@ -1,0 +1,6 @@
+public enum PriceUnitType
+{
+	GOLD,
+	GEM,
+	REAL_MONEY
+}

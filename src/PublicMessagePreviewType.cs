@@ -1,0 +1,6 @@
+public enum PublicMessagePreviewType
+{
+	DISABLE,
+	ENABLE,
+	ENABLE_CAN_CLOSE
+}

@@ -1,0 +1,6 @@
+public enum Publisher
+{
+	ENGLISH,
+	CHINESE,
+	THAILAND
+}

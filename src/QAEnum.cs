@@ -1,0 +1,5 @@
+public enum QAEnum
+{
+	Account,
+	Money
+}

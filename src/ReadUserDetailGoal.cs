@@ -1,0 +1,6 @@
+public enum ReadUserDetailGoal
+{
+	NONE,
+	SHOW_INFO_ARENA,
+	VISIT
+}

@@ -1,0 +1,9 @@
+public enum RewardType
+{
+	Gold,
+	Clover,
+	RandomCoupon,
+	Gems,
+	RaidTicket,
+	Gp
+}

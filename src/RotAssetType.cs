@@ -1,0 +1,6 @@
+public enum RotAssetType
+{
+	GameObject,
+	Texture,
+	Sound
+}

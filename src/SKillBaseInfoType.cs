@@ -1,0 +1,8 @@
+public enum SKillBaseInfoType
+{
+	ACTIVE,
+	SUPPORT,
+	PASSIVE,
+	PRIMARY,
+	INVALID
+}

@@ -1,0 +1,5 @@
+public enum SecondArenaRewardType
+{
+	SEASONAL,
+	INITIAL
+}

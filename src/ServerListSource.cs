@@ -1,0 +1,5 @@
+public enum ServerListSource
+{
+	RELEASE,
+	DEVELOPMENT
+}

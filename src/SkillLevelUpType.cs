@@ -1,0 +1,8 @@
+public enum SkillLevelUpType
+{
+	Power,
+	CoolDown,
+	Chance,
+	Duration,
+	Cookie
+}

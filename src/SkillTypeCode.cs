@@ -1,0 +1,19 @@
+public enum SkillTypeCode
+{
+	ActiveSkill,
+	NormalAttack1,
+	NormalAttack2,
+	NormalAttack3,
+	BonusEffectSkill,
+	PassiveSkill,
+	NormalMeleeSkill,
+	NormalRangedSkill,
+	ActiveSkill2,
+	ActiveSkill3,
+	ActiveSkill4,
+	ActiveSkill5,
+	ActiveSkill6,
+	ActiveSkill7,
+	ActiveSkill8,
+	ActiveSkill9
+}

@@ -1,0 +1,6 @@
+public enum SocketGemInventoryState
+{
+	EQUIP,
+	UPGRADE,
+	NONE
+}

@@ -1,0 +1,7 @@
+public enum StatTransferType
+{
+	PLUS,
+	MINUS,
+	PLUS_PERCENT,
+	MINUS_PERCENT
+}
