@@ -1,4 +1,3 @@
-using RotUtils;
 using rot.main.view;
 using rot.main.signals;
 using strange.extensions.mediation.impl;

@@ -1,0 +1,4 @@
+public class HeroAdvanceStats
+{
+	public float atkspd;
+}

@@ -1,0 +1,6 @@
+namespace rot.effectEditor
+{
+	public class ThirdAttackData3
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace rot.main.datamanager
+{
+	public class HeroNormalSkill : INormalSkillBase
+	{
+		public AttackEffectData effectData { get; set; }
+		public float projectileSpeed;
+	}
+}

@@ -1,0 +1,8 @@
+using strange.extensions.signal.impl;
+
+namespace rot.main.signals
+{
+	public class ExitBattleSceneSignal : Signal
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace rot.main.skill
+{
+	public abstract class SkillCreator
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace rot.main.sort
+{
+	public class InventorySortingTools : ScriptableObject
+	{
+	}
+}

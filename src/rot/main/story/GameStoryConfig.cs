@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace rot.main.story
+{
+	public class GameStoryConfig : ScriptableObject
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace rot.utils
+{
+	public enum ActionType
+	{
+		Attack,
+		Skill
+	}
+}

@@ -1,0 +1,6 @@
+namespace rot.utils
+{
+	public class CellPos
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace utils.hudtext
+{
+	public class HUDConfig : ScriptableObject
+	{
+	}
+}
