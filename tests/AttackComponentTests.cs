@@ -31,10 +31,12 @@ public class AttackComponentTests
 		return new EntityAbilities { atkPW = atkPW, atkSPD = atkSPD, criC = 25, critdmg = 180, primarySkill1Pw = 100, primarySkill2Pw = 120, primarySkill3Pw = 150 };
 	}
 
-	static EffectPathManager RegisterEffects()
+	static EffectPathManager RegisterEffects(float voiceDelay = 0, float voiceChance = 1)
 	{
 		var effects = new EffectPathManager();
 		effects.paths[EffectPathIndex.TargetIndicatorUnderFeet] = "Effects/TargetIndicator";
+		effects.data.delayBetweenPlayingAtkVoice = voiceDelay;
+		effects.data.attackVoiceChance = voiceChance;
 		Service.Set(effects);
 		return effects;
 	}
@@ -196,9 +198,7 @@ public class AttackComponentTests
 	[Fact]
 	public void AttackVoiceWaitsForClipsCooldownAndChance()
 	{
-		var effects = RegisterEffects();
-		effects.data.delayBetweenPlayingAtkVoice = 1;
-		effects.data.attackVoiceChance = 1;
+		var effects = RegisterEffects(voiceDelay: 1);
 		var attack = new AttackComponent(Hero(), Abilities());
 		Time.time = 5;
 		Assert.Null(attack.GetRandomAttackVoice());
@@ -217,9 +217,7 @@ public class AttackComponentTests
 	[Fact]
 	public void AttackVoicePicksEachClipFromEqualBuckets()
 	{
-		var effects = RegisterEffects();
-		effects.data.delayBetweenPlayingAtkVoice = 0;
-		effects.data.attackVoiceChance = 1;
+		RegisterEffects();
 		var attack = new AttackComponent(Hero(), Abilities());
 		attack.attackVoice.AddRange(new[] { new AudioClip(), new AudioClip(), new AudioClip() });
 
