@@ -144,6 +144,8 @@ public static class Program
 		hero.DestroyAgent();
 		Console.WriteLine("hero destroyed twice: agents left {0}, index {1}, reset worker {2}",
 			AgentPool2.Instance.sim.agents_.Count, hero.agentIndex, AgentPool2.Instance.sim.isResetWorker);
+		enemy.SetTimeHorizon(3f);
+		Console.WriteLine("enemy time horizon 3 after hero destroyed: {0}", enemy.agent.timeHorizon_);
 
 		Console.WriteLine("== 8. Transcend overlay (material: hero 101)");
 		var overlays = new List<InventoryTranscendOverLay>();

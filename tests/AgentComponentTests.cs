@@ -56,5 +56,7 @@ public class AgentComponentTests
 		component.DestroyAgent();
 		Assert.Equal(-1, component.agentIndex);
 		Assert.Same(other.agent, Assert.Single(Simulator.Instance.agents_));
+		other.SetTimeHorizon(4);
+		Assert.Equal(4f, other.agent.timeHorizon_);
 	}
 }

@@ -36,9 +36,9 @@ namespace rot.main.components
 
 		public void SetTimeHorizon(float time)
 		{
-			// Indexes the simulator by agentIndex, so this must not be called after DestroyAgent
-			// has set the index to -1.
-			Simulator.Instance.agents_[agentIndex].timeHorizon_ = time;
+			// Goes through the kept reference, as LockAgent does: agentIndex goes stale once an agent
+			// earlier in the simulator's list is removed.
+			agentPointer2.timeHorizon_ = time;
 		}
 
 		public void ClearPrefVelocity()
