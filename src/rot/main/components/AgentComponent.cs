@@ -8,7 +8,7 @@ namespace rot.main.components
 	{
 		public RVO.Agent agent;
 		public int agentIndex;
-		Agent agentPointer2;
+		Agent keptAgent;
 		RVO.Vector2 tempPos;
 		float originalTimeHorizon, originalMaxspeed;
 
@@ -20,7 +20,7 @@ namespace rot.main.components
 		{
 			agentIndex = AgentPool2.Instance.GetAgent(x, z, 3f);
 			agent = Simulator.Instance.agents_[agentIndex];
-			agentPointer2 = agent;
+			keptAgent = agent;
 		}
 		
 		public void DestroyAgent()
@@ -38,7 +38,7 @@ namespace rot.main.components
 		{
 			// Goes through the kept reference, as LockAgent does: agentIndex goes stale once an agent
 			// earlier in the simulator's list is removed.
-			agentPointer2.timeHorizon_ = time;
+			keptAgent.timeHorizon_ = time;
 		}
 
 		public void ClearPrefVelocity()
@@ -76,9 +76,9 @@ namespace rot.main.components
 		{
 			// Restores the agent through the kept reference and puts it back at the position saved
 			// before it was parked.
-			if (agentPointer2 != null)
+			if (keptAgent != null)
 			{
-				agent = agentPointer2;
+				agent = keptAgent;
 				agent.position_ = tempPos;
 			}
 		}
@@ -90,14 +90,14 @@ namespace rot.main.components
 			// values, so calling Lock twice without Unlock loses the originals.
 			originalMaxspeed = agent.maxSpeed_;
             originalTimeHorizon = agent.timeHorizon_;
-			agentPointer2.timeHorizon_ = 0;
-			agentPointer2.maxSpeed_ = 0;
+			keptAgent.timeHorizon_ = 0;
+			keptAgent.maxSpeed_ = 0;
 		}
 
 		public void UnlockAgent()
 		{
-			agentPointer2.maxSpeed_ = originalMaxspeed;
-			agentPointer2.timeHorizon_ = originalTimeHorizon;
+			keptAgent.maxSpeed_ = originalMaxspeed;
+			keptAgent.timeHorizon_ = originalTimeHorizon;
 		}
 	}
 }
