@@ -7,7 +7,7 @@ using rot.utils;
 /// </summary>    
 public class BlockInputComponent : IComponent {
     float time;
-    Dictionary<ActionType, float> dic = new Dictionary<ActionType, float>();
+    Dictionary<ActionType, float> delayAfterAction = new Dictionary<ActionType, float>();
 
     public BlockInputComponent() {
 
@@ -25,8 +25,7 @@ public class BlockInputComponent : IComponent {
     public void ForceBlockInput( float delay , bool reset = true ) {
 
         // With reset false, a block already running is not shortened or extended.
-        bool isOk = reset ? true : time <= 0;
-        if ( isOk ) {
+        if ( reset || time <= 0 ) {
             time = delay;
         }
         
@@ -37,17 +36,17 @@ public class BlockInputComponent : IComponent {
     }
 
     public void StartAction( ActionType type ) {
-       if(dic.ContainsKey( type)) {
+       if(delayAfterAction.ContainsKey( type)) {
             // Action types with no registered delay leave the current block untouched.
-            time = dic[type];
+            time = delayAfterAction[type];
         }
     }
 
     public void AddDelayAfterAction( ActionType type , float delay ) {
-        if ( !dic.ContainsKey( type ) ) {
-            dic.Add( type , delay );
+        if ( !delayAfterAction.ContainsKey( type ) ) {
+            delayAfterAction.Add( type , delay );
         } else {
-            dic[type] = delay;
+            delayAfterAction[type] = delay;
         }
     }
 
