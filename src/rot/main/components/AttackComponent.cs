@@ -192,13 +192,13 @@ namespace rot.main.components
             SetElementDamage(heroData.HeroBonusEffect.skillClass);
 
 			//Input for all characters
-			var tempInput = new KeyValuePair<IDs, IDs>[]
+			var defaultInputs = new KeyValuePair<IDs, IDs>[]
 			{
 				new KeyValuePair<IDs, IDs>(new IDs(1), new IDs(0)),
 				new KeyValuePair<IDs, IDs>(new IDs(0, 0, 0), new IDs(1, 2, 3)),
 			};
 			inputRoot = new ComboInputsElement();
-			foreach (var kvp in tempInput)
+			foreach (var kvp in defaultInputs)
 			{
 				inputRoot.AddComboInput(kvp.Key, kvp.Value, 0);
 			}
